@@ -48,7 +48,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 // non-ASCII characters become '?'. A null value makes GetBytes throw
                 // ArgumentNullException after a new attribute may already have been added.
                 attribute.ValueData = Encoding.ASCII.GetBytes(value);
-                attribute.ValueType = ZclEtDataType.et_0042_CharacterString_UTF8;
+                attribute.ValueType = ZclEtDataType.CeDataTypeCharStr;
             }
         }
 
@@ -77,7 +77,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                     attribute.Name = "ModelIdentifier";
                 }
                 attribute.ValueData = Encoding.ASCII.GetBytes(value);
-                attribute.ValueType = ZclEtDataType.et_0042_CharacterString_UTF8;
+                attribute.ValueType = ZclEtDataType.CeDataTypeCharStr;
             }
         }
     }

@@ -149,6 +149,7 @@ public class ZClustersCollection : ZElementWrapper, IEnumerable<ZCluster>
 						break;
 				}
 
+				result.ParentEndPoint = ParentEndPoint;
 				// Cached so that later reads, and IndexOf's reference comparison, see this same
 				// instance.
 				items.Add(result);

@@ -166,7 +166,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
             ZigbeeProjectDataSet.ClusterRow[] rows =
                 (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster
-                .Select("ClustersId = " + this.ClustersId + " AND ClusterTypeID = " + (ushort)ZCluster.ClusterType.ScenesCluster + " AND PrimId = " + groupId + " AND SecId = " + sceneId);
+                .Select("ClustersId = " + this.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes + " AND PrimId = " + groupId + " AND SecId = " + sceneId);
 
             if (!rows.Any()) return 0;
 
@@ -215,7 +215,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 nodeAddress.IeeeAddr = new byte[8];
                 nodeAddress.ShortAddr = ParentNode.NetworkAddress;
                 nodeAddress.DestEndpoint = SimpleDescriptor.Address;
-                nodeAddress.AddrMode = ZbmAfEtDestAddrMode.AFADDRUCAST;
+                nodeAddress.AddrMode = ZbmAfEtDestAddrMode.CeDestAddrModeNwk;
 
                 // No command is sent if either cluster is missing. The direction comes from the
                 // stored AttributeOnOff, not from the device.
@@ -226,7 +226,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 // the commands are sent.
                 if (Clusters.OnOffCluster.AttributeOnOff)
                 {
-                    connection.ZclLevelMoveTo(nodeAddress, 0, 0xFFFF, ZbmBoolean.True,1);
+                    connection.ZclLevelMoveTo(nodeAddress, 0, 0xFFFF, ZbmBoolean.ZbmTrue,1);
                     connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 0;
                     Clusters.OnOffCluster.AttributeOnOff = false;
@@ -234,7 +234,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 else
                 {
                     connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
-                    connection.ZclLevelMoveTo(nodeAddress, 255, 0xFFFF, ZbmBoolean.True, 1);
+                    connection.ZclLevelMoveTo(nodeAddress, 255, 0xFFFF, ZbmBoolean.ZbmTrue, 1);
                     Clusters.OnOffCluster.AttributeOnOff = true;
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 0;
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 255;
@@ -252,7 +252,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 nodeAddress.IeeeAddr = new byte[8];
                 nodeAddress.ShortAddr = ParentNode.NetworkAddress;
                 nodeAddress.DestEndpoint = SimpleDescriptor.Address;
-                nodeAddress.AddrMode = ZbmAfEtDestAddrMode.AFADDRUCAST;
+                nodeAddress.AddrMode = ZbmAfEtDestAddrMode.CeDestAddrModeNwk;
 
                 if (Clusters.OnOffCluster == null || Clusters.LevelControlCluster == null) return;
 
@@ -260,7 +260,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 // to the level move.
                 if (Clusters.OnOffCluster.AttributeOnOff)
                 {
-                    connection.ZclLevelMoveTo(nodeAddress, 0, 1, ZbmBoolean.True,1);
+                    connection.ZclLevelMoveTo(nodeAddress, 0, 1, ZbmBoolean.ZbmTrue,1);
                     connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 0;
                     Clusters.OnOffCluster.AttributeOnOff = false;
@@ -268,7 +268,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 else
                 {
                     connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
-                    connection.ZclLevelMoveTo(nodeAddress, 255, 1, ZbmBoolean.True, 1);
+                    connection.ZclLevelMoveTo(nodeAddress, 255, 1, ZbmBoolean.ZbmTrue, 1);
                     Clusters.OnOffCluster.AttributeOnOff = true;
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 255;
                 }
@@ -381,7 +381,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             {
                 //Since we are dealing with a different network we must remove the target of clients bindings since we cannot write that info
                 ZigbeeProjectDataSet.ClusterRow[] rows = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster
-                    .Select("ClustersId = " + this.ClustersId + " AND ClusterTypeID = " + (ushort)ZCluster.ClusterType.GroupsCluster);
+                    .Select("ClustersId = " + this.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
                 // This runs after CopyClusters, so it drops the Groups and Scenes cluster rows
                 // that were just copied. Each Delete is accepted at once so the row leaves the
                 // table.
@@ -397,7 +397,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 }
 
                 rows = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster
-                    .Select("ClustersId = " + this.ClustersId + " AND ClusterTypeID = " + (ushort)ZCluster.ClusterType.ScenesCluster);
+                    .Select("ClustersId = " + this.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
                 if (rows.Any())
                 {
                     for (int i = rows.Count() - 1; i >= 0; i--)

@@ -317,7 +317,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         dstAddr.ShortAddr = this.Id;
         dstAddr.DestEndpoint = 0;
 
-        dstAddr.AddrMode = ZbmAfEtDestAddrMode.Group;
+        dstAddr.AddrMode = ZbmAfEtDestAddrMode.CeDestAddrModeGroup;
 
         // The flag flips before sending and only when a connection exists, so a toggle without a
         // connection leaves it unchanged.
@@ -329,13 +329,13 @@ namespace MELSALIO.Zigbee.Toolkit.DB
           // moving to the bottom level (0x00).
           TurnOn();
 
-          zigbeeConnection.ZclLevelMoveTo(dstAddr, 0xff, 1, ZbmBoolean.False, 1);
+          zigbeeConnection.ZclLevelMoveTo(dstAddr, 0xff, 1, ZbmBoolean.ZbmFalse, 1);
         }
         else
         {
           groupOff = true;
 
-          zigbeeConnection.ZclLevelMoveTo(dstAddr, 0x00, 1, ZbmBoolean.False, 1);
+          zigbeeConnection.ZclLevelMoveTo(dstAddr, 0x00, 1, ZbmBoolean.ZbmFalse, 1);
 
           TurnOff();
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using MELSALIO.Zigbee.Common;
 
 namespace MELSALIO.Zigbee.Toolkit.DB
 {
@@ -26,7 +27,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 {
                     // Counts only this endpoint's group rows. Scene rows with the same ClustersId
                     // are left out.
-                    var dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Group);
+                    var dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
 
                     return dup.Count();
                 }
@@ -51,7 +52,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             {
                 lock (threadLock)
                 {
-                    ZigbeeProjectDataSet.ClusterRow[] ret = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Group);
+                    ZigbeeProjectDataSet.ClusterRow[] ret = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
 
                     // Positions follow the order Select returns. An index at or past the end gives
                     // null instead of throwing.
@@ -73,7 +74,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 if (EndPoint.ClustersId >= 0)
                 {
                     //check to see if user has already selected this item for a reference
-                    DataRow[] dRows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Group + " AND PrimId = " + group.Id);
+                    DataRow[] dRows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups + " AND PrimId = " + group.Id);
                     // The same group may be referenced only once per endpoint; a repeat Add does
                     // nothing.
                     if (dRows.Any())
@@ -81,7 +82,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
                     ZigbeeProjectDataSet.ClusterRow row = Project.Cluster.NewClusterRow();
                     row.ClustersId = EndPoint.ClustersId;
-                    row.ClusterTypeId = (short)EClusterType.Group;
+                    row.ClusterTypeId = ZigBeeClusterTypes.Groups;
                     row.PrimId = group.Id;
                     row.ClusterName = "Group";
                     Project.Cluster.Rows.Add(row);
@@ -93,7 +94,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Group);
+                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
 
                 if (dup.Any())
                 {
@@ -115,7 +116,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Group);
+                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
 
                 if (dup.Count() > i)
                 {
@@ -195,7 +196,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             {
                 lock (threadLock)
                 {
-                    var dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Scene);
+                    var dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
                     return dup.Count();
                 }
@@ -220,7 +221,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             {
                 lock (threadLock)
                 {
-                    ZigbeeProjectDataSet.ClusterRow[] ret = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Scene);
+                    ZigbeeProjectDataSet.ClusterRow[] ret = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
                     return i < ret.Count() ? EndPoint.ParentNode.ParentNetwork.Scenes.FindById((ushort)ret[i].PrimId, (byte)ret[i].SecId) : null;
                 }
@@ -240,7 +241,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 if (EndPoint.ClustersId >= 0)
                 {
                     //check to see if user has already selected this item for a reference
-                    DataRow[] dRows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Scene + " AND PrimId = " + scene.SceneGroupId + " AND SecId = " + scene.Id);
+                    DataRow[] dRows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes + " AND PrimId = " + scene.SceneGroupId + " AND SecId = " + scene.Id);
                     // Duplicates are matched on group and scene id only. Adding the same scene
                     // again with another level keeps the old level.
                     if (dRows.Any())
@@ -248,7 +249,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
                     ZigbeeProjectDataSet.ClusterRow row = Project.Cluster.NewClusterRow();
                     row.ClustersId = EndPoint.ClustersId;
-                    row.ClusterTypeId = (short)EClusterType.Scene;
+                    row.ClusterTypeId = ZigBeeClusterTypes.Scenes;
                     row.PrimId = scene.SceneGroupId;
                     row.SecId = scene.Id;
                     row.Level = level;
@@ -262,7 +263,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Scene);
+                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
                 if (dup.Any())
                 {
@@ -281,7 +282,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + (UInt16)EClusterType.Scene);
+                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
                 if (dup.Count() > i)
                 {

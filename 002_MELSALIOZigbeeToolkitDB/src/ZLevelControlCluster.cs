@@ -48,7 +48,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                         // A new attribute starts at 0, so setting 0 on a fresh attribute returns
                         // early without logging, while the attribute stays created.
                         attribute.ValueData = new byte[1];
-                        attribute.ValueType = ZclEtDataType.et_0020_UnsignedInt_8_bit;
+                        attribute.ValueType = ZclEtDataType.CeDataTypeUint8;
                     }
                     // Optimización para reinicio
                     byte[] currentValue = {value};
@@ -92,7 +92,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 // different length cannot remain.
                 attribute.ValueData = new byte[1];
                 attribute.ValueData[0] = value;
-                attribute.ValueType = ZclEtDataType.et_0020_UnsignedInt_8_bit;
+                attribute.ValueType = ZclEtDataType.CeDataTypeUint8;
             }
         }
 
@@ -124,7 +124,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 // High byte first, to match the getter: 300 is stored as {0x01, 0x2C}.
                 attribute.ValueData[0] = (byte) (value >> 8);
                 attribute.ValueData[1] = (byte) (value);
-                attribute.ValueType = ZclEtDataType.et_0021_UnsignedInt_16_bit;
+                attribute.ValueType = ZclEtDataType.CeDataTypeUint16;
             }
         }
 
@@ -155,7 +155,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 attribute.ValueData = new byte[2];
                 attribute.ValueData[0] = (byte) (value >> 8);
                 attribute.ValueData[1] = (byte) (value);
-                attribute.ValueType = ZclEtDataType.et_0021_UnsignedInt_16_bit;
+                attribute.ValueType = ZclEtDataType.CeDataTypeUint16;
             }
         }
     }

@@ -80,7 +80,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
                 int logType;
                 // An empty column maps to NotFound instead of throwing.
                 if (this.NodeRow["LogicalType"] == DBNull.Value) {
-                    logType = (int)ZbmZdoEtLogicalType.NotFound;
+                    logType = (int)ZbmZdoEtLogicalType.CeLogicalTypeUnknown;
                 } else {
                     logType = (int)this.NodeRow.LogicalType;
                 }
@@ -186,7 +186,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
                     // shorter ModelId listed earlier takes precedence over a longer one.
                     result = ZUnitTypes.Items.Find((ZUnitType item) => EndPoints[0].Clusters.BasicCluster.AttributeModelIdentifier.StartsWith(item.ModelId));
                 }
-                else if (LogicalType == ZbmZdoEtLogicalType.EndDevice)
+                else if (LogicalType == ZbmZdoEtLogicalType.CeLogicalTypeEndDevice)
                 {
                     result = ZUnitTypes.Items.Find(endDeviceTypeMatch);
                 }

@@ -210,24 +210,24 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         if (attribute != null)
         {
           // The stored text is the enum member name from ToString(), so renaming an enum member
-          // makes values saved earlier read back as CurrentPower_Unknown.
-          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSource.CurrentPower_Constant.ToString()))
+          // makes values saved earlier read back as CeCurrentPowerSourceReserved.
+          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceConstant.ToString()))
           {
-            return ZbmZdoEtCurrentPowerSource.CurrentPower_Constant;
+            return ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceConstant;
           }
 
-          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSource.CurrentPower_Rechargeable.ToString()))
+          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceRechargeableBattery.ToString()))
           {
-            return ZbmZdoEtCurrentPowerSource.CurrentPower_Rechargeable;
+            return ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceRechargeableBattery;
           }
 
-          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSource.CurrentPower_Disposable.ToString()))
+          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceDisposableBattery.ToString()))
           {
-            return ZbmZdoEtCurrentPowerSource.CurrentPower_Disposable;
+            return ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceDisposableBattery;
           }
         }
 
-        return ZbmZdoEtCurrentPowerSource.CurrentPower_Unknown;
+        return ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceReserved;
       }
 
       set
@@ -242,18 +242,18 @@ namespace MELSALIO.Zigbee.Toolkit.DB
           {
             switch (value)
             {
-              case ZbmZdoEtCurrentPowerSource.CurrentPower_Constant:
-                attribute.Value = ZbmZdoEtCurrentPowerSource.CurrentPower_Constant.ToString();
+              case ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceConstant:
+                attribute.Value = ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceConstant.ToString();
                 break;
-              case ZbmZdoEtCurrentPowerSource.CurrentPower_Rechargeable:
-                attribute.Value = ZbmZdoEtCurrentPowerSource.CurrentPower_Rechargeable.ToString();
+              case ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceRechargeableBattery:
+                attribute.Value = ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceRechargeableBattery.ToString();
                 break;
-              case ZbmZdoEtCurrentPowerSource.CurrentPower_Disposable:
-                attribute.Value = ZbmZdoEtCurrentPowerSource.CurrentPower_Disposable.ToString();
+              case ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceDisposableBattery:
+                attribute.Value = ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceDisposableBattery.ToString();
                 break;
               default:
-                // Any value other than the three named sources, including CurrentPower_Unknown, is
-                // stored as an empty string.
+                // Any value other than the three named sources, including CeCurrentPowerSourceReserved,
+                // is stored as an empty string.
                 attribute.Value = string.Empty;
                 break;
             }
@@ -278,29 +278,29 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         if (attribute != null)
         {
           // The stored text is the member name, so it matches only when the enum names are
-          // unchanged. Everything else reads back as CurrentPowerSourceLevel_Unknown.
-          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_Critical.ToString()))
+          // unchanged. Everything else reads back as CeCurrentPowerSourceLevelUnknown.
+          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevelCritical.ToString()))
           {
-            return ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_Critical;
+            return ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevelCritical;
           }
 
-          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_33.ToString()))
+          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel33.ToString()))
           {
-            return ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_33;
+            return ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel33;
           }
 
-          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_66.ToString()))
+          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel66.ToString()))
           {
-            return ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_66;
+            return ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel66;
           }
 
-          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_100.ToString()))
+          if (attribute.Value.Equals(ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel100.ToString()))
           {
-            return ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_100;
+            return ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel100;
           }
         }
 
-        return ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_Unknown;
+        return ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevelUnknown;
       }
 
       set
@@ -315,17 +315,17 @@ namespace MELSALIO.Zigbee.Toolkit.DB
           {
             switch (value)
             {
-              case ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_Critical:
-                attribute.Value = ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_Critical.ToString();
+              case ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevelCritical:
+                attribute.Value = ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevelCritical.ToString();
                 break;
-              case ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_33:
-                attribute.Value = ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_33.ToString();
+              case ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel33:
+                attribute.Value = ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel33.ToString();
                 break;
-              case ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_66:
-                attribute.Value = ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_66.ToString();
+              case ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel66:
+                attribute.Value = ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel66.ToString();
                 break;
-              case ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_100:
-                attribute.Value = ZbmZdoEtCurrentPowerSourceLevel.CurrentPowerSourceLevel_100.ToString();
+              case ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel100:
+                attribute.Value = ZbmZdoEtCurrentPowerSourceLevel.CeCurrentPowerSourceLevel100.ToString();
                 break;
               default:
                 attribute.Value = string.Empty;

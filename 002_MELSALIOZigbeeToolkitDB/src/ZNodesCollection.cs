@@ -17,7 +17,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
             {
                 lock (threadLock)
                 {
-                    return this.FirstOrDefault(n => n.LogicalType == MELSALIO.Zigbee.Common.ZbmZdoEtLogicalType.Coordinator);
+                    return this.FirstOrDefault(n => n.LogicalType == MELSALIO.Zigbee.Common.ZbmZdoEtLogicalType.CeLogicalTypeCoordinator);
                 }
             }
         }

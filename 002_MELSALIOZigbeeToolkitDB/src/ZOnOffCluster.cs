@@ -50,7 +50,7 @@ public class ZOnOffCluster : ZCluster, INotifyPropertyChanged
 					ca.Id = 0;
 					ca.Name = "OnOff";
 					ca.ValueData = new byte[1];
-					ca.ValueType = ZclEtDataType.Logical_Boolean;
+					ca.ValueType = ZclEtDataType.CeDataTypeBoolean;
 				}
 
 				var temp = !value ? new byte[] { 0 } : new byte[] { 1 };

@@ -1,10 +1,69 @@
 using System.Data;
 using System.Diagnostics;
+using System.IO;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace MELSALIO.Zigbee.Toolkit.DB {
     public partial class ZigbeeProjectDataSet : DataSet {
+
+        private string path;
+
+        private ZNetworksCollection zigbeeNetworks;
+
+        /// <summary>
+        /// The project's name, kept in the Properties row; setting it creates that row when there
+        /// is none.
+        /// </summary>
+        public string Name {
+            get {
+                return (this.Properties.Rows.Count > 0) ? ((PropertiesRow)this.Properties.Rows[0]).Name : string.Empty;
+            }
+            set {
+                if (this.Properties.Rows.Count == 0) {
+                    this.Properties.Rows.Add(this.Properties.NewPropertiesRow());
+                }
+                ((PropertiesRow)this.Properties.Rows[0]).Name = value;
+            }
+        }
+
+        /// <summary>
+        /// The project file. Setting it to an existing file loads that file.
+        /// </summary>
+        public string Path {
+            get {
+                return this.path;
+            }
+            set {
+                this.path = value;
+                if (File.Exists(value)) {
+                    this.ReadXml(value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The networks of this project; one collection per project, so each network keeps one
+        /// wrapper and the connection set on it.
+        /// </summary>
+        public ZNetworksCollection ZigbeeNetworks {
+            get {
+                if (this.zigbeeNetworks == null) {
+                    this.zigbeeNetworks = new ZNetworksCollection { Project = this };
+                }
+                return this.zigbeeNetworks;
+            }
+        }
+
+        /// <summary>
+        /// Writes the project to Path when path is empty, else to path, which becomes Path.
+        /// </summary>
+        public void Save(string path) {
+            if (!string.IsNullOrEmpty(path)) {
+                this.path = path;
+            }
+            this.WriteXml(this.path);
+        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

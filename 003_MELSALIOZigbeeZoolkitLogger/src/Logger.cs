@@ -66,13 +66,13 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
 
             switch (eCmd)
             {
-                case ZclOnOffEtCmd.on:
+                case ZclOnOffEtCmd.CeCmdOn:
                     newLog.Event = "Group [" + groupId + "] was turned on.";
                     break;
-                case ZclOnOffEtCmd.off:
+                case ZclOnOffEtCmd.CeCmdOff:
                     newLog.Event = "Group [" + groupId + "] was turned off.";
                     break;
-                case ZclOnOffEtCmd.toggle:
+                case ZclOnOffEtCmd.CeCmdToggle:
                     newLog.Event = "Group [" + groupId + "] was toggled.";
                     break;
                 default:
@@ -112,13 +112,13 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
 
             switch (eCmd)
             {
-                case ZclOnOffEtCmd.on:
+                case ZclOnOffEtCmd.CeCmdOn:
                     newLog.Event = "Unit [" + dstAddr + "], Endpoint [" + dstEndpoint+ "] was turned on.";                        
                     break;
-                case ZclOnOffEtCmd.off:
+                case ZclOnOffEtCmd.CeCmdOff:
                     newLog.Event = "Unit [" + dstAddr + "], Endpoint [" + dstEndpoint + "] was turned off.";                                        
                     break;
-                case ZclOnOffEtCmd.toggle:
+                case ZclOnOffEtCmd.CeCmdToggle:
                     newLog.Event = "Unit [" + dstAddr + "], Endpoint [" + dstEndpoint + "] was toggled.";                                        
                     break;
                 default:
