@@ -7,7 +7,7 @@ using MELSALIO.Zigbee.Common;
 namespace MELSALIO.Zigbee.Toolkit.DB
 {
     /// <summary>
-    /// Lists the groups an endpoint belongs to, kept as Cluster rows with ClusterTypeID Group and
+    /// Lists the groups an endpoint belongs to, kept as Cluster rows with ClusterTypeID Groups and
     /// PrimId set to the group id. Nothing is cached; every member queries the table again.
     /// </summary>
     public class ZHAGroupsReferenceCollection : ZElementWrapper, IEnumerable<ZGroup>

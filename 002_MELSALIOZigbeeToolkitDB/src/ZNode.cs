@@ -78,7 +78,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
             get
             {
                 int logType;
-                // An empty column maps to NotFound instead of throwing.
+                // An empty column maps to CeLogicalTypeUnknown instead of throwing.
                 if (this.NodeRow["LogicalType"] == DBNull.Value) {
                     logType = (int)ZbmZdoEtLogicalType.CeLogicalTypeUnknown;
                 } else {

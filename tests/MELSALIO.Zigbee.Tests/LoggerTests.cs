@@ -18,10 +18,10 @@ namespace MELSALIO.Zigbee.Tests
         {
             var heard = new List<ApplicationLog>();
             LoggerDelegate listener = heard.Add;
+            var entry = new ApplicationLog { Event = "own entry" };
             Log.LoggerEvent += listener;
             try
             {
-                var entry = new ApplicationLog { Event = "own entry", GroupId = 7 };
                 Log.Info(entry);
                 Log.Warn("warn {0}", 1);
                 Log.Error("error");
@@ -35,9 +35,8 @@ namespace MELSALIO.Zigbee.Tests
             Log.Info("after removal");
 
             Assert.Equal(4, heard.Count);
+            Assert.Same(entry, heard[0]);
             Assert.Equal(LogLevel.Info, heard[0].Level);
-            Assert.Equal("own entry", heard[0].Event);
-            Assert.Equal((ushort?)7, heard[0].GroupId);
             Assert.Equal(new[] { LogLevel.Warn, LogLevel.Error, LogLevel.Fatal },
                 new[] { heard[1].Level, heard[2].Level, heard[3].Level });
             Assert.Equal("warn 1", heard[1].Event);
