@@ -44,7 +44,11 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
 
         public short GroupsId
         {
-            get { return GetGroupsRows().Any() ? ((ZigbeeProjectDataSet.GroupsRow)GetGroupsRows()[0]).GroupsId : (short)-1; }
+            get
+            {
+                DataRow[] rows = GetGroupsRows();
+                return rows.Any() ? ((ZigbeeProjectDataSet.GroupsRow)rows[0]).GroupsId : (short)-1;
+            }
         }
 
         public int NetworkId
@@ -59,14 +63,22 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
 
         public int NodesId
         {
-            get { return GetNodesRows().Any() ? ((ZigbeeProjectDataSet.NodesRow)GetNodesRows()[0]).NodesId : -1; }
+            get
+            {
+                DataRow[] rows = GetNodesRows();
+                return rows.Any() ? ((ZigbeeProjectDataSet.NodesRow)rows[0]).NodesId : -1;
+            }
         }
 
         public ZScenesCollection Scenes { get; private set; }
 
         public short ScenesId
         {
-            get { return GetScenesRows().Any() ? ((ZigbeeProjectDataSet.ScenesRow)GetScenesRows()[0]).ScenesId : (short)-1; }
+            get
+            {
+                DataRow[] rows = GetScenesRows();
+                return rows.Any() ? ((ZigbeeProjectDataSet.ScenesRow)rows[0]).ScenesId : (short)-1;
+            }
         }
 
         private DataRow[] GetGroupsRows()
