@@ -24,7 +24,7 @@ namespace MELSALIO.Zigbee.Common
         /// <summary>
         /// 智能能源
         /// </summary>
-        SmartEnergy = 0x0105
+        SmartEnergy = 0x0109
     }
 
     /// <summary>

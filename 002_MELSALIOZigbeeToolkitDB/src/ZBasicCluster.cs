@@ -44,10 +44,10 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                     attribute.Id = 0X0004;
                     attribute.Name = "ManufacturerName";
                 }
-                // Bytes are ASCII encoded even though the type is tagged as a UTF-8 string, so
-                // non-ASCII characters become '?'. A null value makes GetBytes throw
-                // ArgumentNullException after a new attribute may already have been added.
-                attribute.ValueData = Encoding.ASCII.GetBytes(value);
+                // Bytes are UTF-8 encoded, as the character string type is read. A null value makes
+                // GetBytes throw ArgumentNullException after a new attribute may already have been
+                // added.
+                attribute.ValueData = Encoding.UTF8.GetBytes(value);
                 attribute.ValueType = ZclEtDataType.CeDataTypeCharStr;
             }
         }
@@ -76,7 +76,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                     attribute.Id = 0X0005;
                     attribute.Name = "ModelIdentifier";
                 }
-                attribute.ValueData = Encoding.ASCII.GetBytes(value);
+                attribute.ValueData = Encoding.UTF8.GetBytes(value);
                 attribute.ValueType = ZclEtDataType.CeDataTypeCharStr;
             }
         }

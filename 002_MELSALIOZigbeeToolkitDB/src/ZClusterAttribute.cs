@@ -26,14 +26,13 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             }
         }
         /// <summary>
-        /// Decodes the raw bytes as ASCII, so bytes above 0x7F come back as '?'. Throws if
-        /// ValueData is null.
+        /// Decodes the raw bytes as UTF-8. Throws if ValueData is null.
         /// </summary>
         public string DataValueAsString
         {
             get
             {
-                return Encoding.ASCII.GetString(this.ValueData, 0, this.ValueData.Length);
+                return Encoding.UTF8.GetString(this.ValueData, 0, this.ValueData.Length);
             }
         }
         public ushort Id
@@ -135,8 +134,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             this.clusterAttributeRow.Table.AcceptChanges();
         }
         /// <summary>
-        /// Unlike the other setters, a failed write here is logged and swallowed, so callers of
-        /// ValueData never see the exception.
+        /// A failed write here is logged and then thrown on to the caller of ValueData.
         /// </summary>
         void SetData(byte[] value)
         {
@@ -148,6 +146,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             catch (Exception exp)
             {
                 ZoolkitLogger.Log.Error("In setData: " + exp, new object[0] { });
+                throw;
             }
             finally
             {

@@ -83,7 +83,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                     item = GetExistingClusterAttributeItemByRow(rows[i]);
                     if (item != null)
                         return item;
-                    item = new ZClusterAttribute(rows[i], this.Project);
+                    item = new ZClusterAttribute(rows[i], this.Project) { ParentCluster = this.ParentCluster };
                     items.Add(item);
                     return item;
                 }

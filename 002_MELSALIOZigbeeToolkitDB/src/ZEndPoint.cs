@@ -113,8 +113,8 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 if (endPointRow.RowState == DataRowState.Detached) return null;
 
                 // The lookup walks EndPoint, EndPoints, Node, Nodes, Network and then the live
-                // network, and any missing link gives null. It runs again on every read, and the
-                // commands below read it several times.
+                // network, and any missing link gives null, on which the commands below send
+                // nothing. It runs again on every read, and they read it several times.
                 ZigbeeProjectDataSet.EndPointsRow endPointsRow = Project.EndPoints.FindByEndPointsId(endPointRow.EndPointsId);
                 if (endPointsRow == null) return null;
 
@@ -178,8 +178,8 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             // Since sec is unsigned, only 0 sends nothing.
             if (sec <= 0) return;
 
-            // With no connection, the command is dropped without notice.
-            if (ParentNode.ParentNetwork.Connection != null)
+            // With no parent node or no connection, the command is dropped without notice.
+            if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
                 connection.ZclIdentifyEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, sec, 1);
@@ -188,7 +188,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
         public void RemoveAllGroups()
         {
-            if (ParentNode.ParentNetwork.Connection != null)
+            if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
                 connection.ZclGroupsRemoveAll(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
@@ -197,7 +197,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
         public void Toggle()
         {
-            if (ParentNode.ParentNetwork.Connection != null)
+            if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
                 connection.ZclToggleEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
@@ -206,7 +206,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
         public void ToggleCurtainController()
         {
-            if (ParentNode.ParentNetwork.Connection != null && ParentNode.UnitType.DevType == ZUnitType.DeviceType.CurtainSwitch)
+            if (ParentNode?.ParentNetwork.Connection != null && ParentNode.UnitType.DevType == ZUnitType.DeviceType.CurtainSwitch)
             {
                 IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract) ParentNode.ParentNetwork.Connection;
                 ZbmAfStAddr nodeAddress = new ZbmAfStAddr();
@@ -244,7 +244,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
         public void ToggleDimmer()
         {
-            if (ParentNode.ParentNetwork.Connection != null && (ParentNode.UnitType.DevType == ZUnitType.DeviceType.Dimmer || ParentNode.UnitType.DevType == ZUnitType.DeviceType.WiserZI))
+            if (ParentNode?.ParentNetwork.Connection != null && (ParentNode.UnitType.DevType == ZUnitType.DeviceType.Dimmer || ParentNode.UnitType.DevType == ZUnitType.DeviceType.WiserZI))
             {
                 IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
                 ZbmAfStAddr nodeAddress = new ZbmAfStAddr();
@@ -277,7 +277,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
         public void TurnOff()
         {
-            if (ParentNode.ParentNetwork.Connection != null)
+            if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
                 connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
@@ -286,7 +286,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
         public void TurnOn()
         {
-            if (ParentNode.ParentNetwork.Connection != null)
+            if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
                 connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);

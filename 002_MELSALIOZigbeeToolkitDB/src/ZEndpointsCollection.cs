@@ -102,9 +102,9 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             {
                 Dictionary<int,string> keepTagsList = new Dictionary<int,string>();
 
-                // Only wrappers already created by the indexer or Add are in items, so tags are
-                // remembered only for those. Two with the same address make Dictionary.Add throw.
-                foreach (ZEndPoint oEp in items)
+                // Every endpoint row of this node is read, so tags are remembered whether or not
+                // its wrapper was made yet. Two with the same address make Dictionary.Add throw.
+                foreach (ZEndPoint oEp in this)
                 {
                     keepTagsList.Add(oEp.SimpleDescriptor.Address, oEp.TagName);
                 }

@@ -246,7 +246,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
       // The tag is copied when keepTags is false or this group has no tag yet, so keepTags only
       // protects a non-empty tag.
-      if (!keepTags || this.GroupRow.TagName.Equals(string.Empty))
+      if (!keepTags || this.TagName.Equals(string.Empty))
         this.GroupRow.TagName = otherGroup.TagName;  
     }
 

@@ -153,9 +153,9 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                // The bound is the number of cached wrappers, not the row count. Indexes at or
-                // past it are ignored.
-                if (i < items.Count)
+                // The bound is the row count, so rows with no wrapper yet are deleted too. Indexes
+                // at or past it are ignored.
+                if (i < Count)
                 {
                     Delete(this[i]);
                 }

@@ -112,7 +112,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
         {
             lock (threadLock)
             {
-                if (i >= items.Count)
+                if (i >= Count)
                 {
                     return;
                 }

@@ -54,11 +54,12 @@ public class ZOnOffCluster : ZCluster, INotifyPropertyChanged
 				}
 
 				var temp = !value ? new byte[] { 0 } : new byte[] { 1 };
-				// Setting the current value neither writes nor logs.
+				// Setting the current value neither writes, logs nor raises PropertyChanged.
 				if (ca.ValueData[0] != temp[0])
 				{
 					ca.ValueData = !value ? new byte[] { 0 } : new byte[] { 1 };
 					Log.Debug("EP:" + ParentEndPoint.SimpleDescriptor.Address + "AttributeOnOff changed to:" + ca.ValueData[0]);
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("AttributeOnOff"));
 				}
 			}
 		}

@@ -170,7 +170,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       this.CopyRow(otherScene.SceneRow, this.SceneRow, "SceneId", "ScenesId", "TagName");
 
       // The tag is copied when keepTags is false or this scene has no tag yet.
-      if (!keepTags || this.SceneRow.TagName.Equals(string.Empty))
+      if (!keepTags || this.TagName.Equals(string.Empty))
         this.SceneRow.TagName = otherScene.TagName;  
     }
 

@@ -128,8 +128,8 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     {
       lock (threadLock)
       {
-        // The bound is checked against the cache, not against the table rows.
-        if (i >= this.items.Count)
+        // The bound is checked against the table rows, so rows with no wrapper yet are deleted too.
+        if (i >= this.Count)
           return;
 
         int index = this.items.IndexOf(this[i]);

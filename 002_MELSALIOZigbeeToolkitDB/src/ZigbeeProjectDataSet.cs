@@ -333,6 +333,13 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
             fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_Network_Nodes", new global::System.Data.DataColumn[] {
+                        this.tableNetwork.NetworkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableNodes.NetworkIdColumn});
+            this.tableNodes.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             // createConstraints is false on every relation here because the matching
             // ForeignKeyConstraint was already added above with its own cascade rules. The
             // relation only supplies navigation (GetChildRows / GetParentRow) and XML nesting.
@@ -453,11 +460,8 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
                         this.tableScene.ScenesIdColumn}, false);
             this.relationFK_Scenes_Scene.Nested = true;
             this.Relations.Add(this.relationFK_Scenes_Scene);
-            // This relation is the only one with no ForeignKeyConstraint added for it above.
-            // Deleting or rekeying a Network row therefore does not cascade to Nodes, and a Nodes
-            // row whose NetworkId has no matching Network is not rejected. The relation still
-            // nests Nodes inside Network in the XML. Adding it last changes nothing about this;
-            // only the missing constraint does.
+            // Like the others, this relation relies on its constraint above: deleting or rekeying
+            // a Network row cascades to its Nodes and on down to each Node.
             this.relationFK_Network_Nodes = new global::System.Data.DataRelation("FK_Network_Nodes", new global::System.Data.DataColumn[] {
                         this.tableNetwork.NetworkIdColumn}, new global::System.Data.DataColumn[] {
                         this.tableNodes.NetworkIdColumn}, false);

@@ -202,7 +202,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
             //Log to method.
             ApplicationLog applog = message as ApplicationLog;
             // The field is read again for the invoke, so a listener removed between the check and
-            // the call can leave it null.
+            // the call can leave it null, and then no listener is called.
             if (m_LogDelegate != null)
             {
                 if (applog != null)
@@ -210,7 +210,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                     // An ApplicationLog passed in is handed to listeners itself, and its Level is
                     // overwritten with this method's level.
                     applog.Level = LogLevel.Fatal;
-                    m_LogDelegate.Invoke(applog);
+                    m_LogDelegate?.Invoke(applog);
                 }
                 else
                 {
@@ -219,7 +219,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                     // A null message reaches log4net but throws here when a listener is
                     // subscribed.
                     newlog.Event = message.ToString();
-                    m_LogDelegate(newlog);                    
+                    m_LogDelegate?.Invoke(newlog);                    
                 }
             }
         }
@@ -235,14 +235,14 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
             //Log to method.
             if (m_LogDelegate != null)
             {
-                // Formatting is done only when a listener exists; a format string that does not
-                // match args throws here.
-                string messag = string.Format(format, args);
+                // Formatting is done only when a listener exists and args are given, so a plain
+                // message keeps its braces; a format string that does not match args throws here.
+                string messag = args.Length > 0 ? string.Format(format, args) : format;
 
                 ApplicationLog newlog = new ApplicationLog();
                 newlog.Level = LogLevel.Fatal;
                 newlog.Event = messag;
-                m_LogDelegate(newlog);
+                m_LogDelegate?.Invoke(newlog);
             }            
         }
 
@@ -265,7 +265,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                 ApplicationLog newlog = new ApplicationLog();
                 newlog.Level = LogLevel.Fatal;
                 newlog.Event = messag;
-                 m_LogDelegate.Invoke(newlog);
+                 m_LogDelegate?.Invoke(newlog);
             }
         }
 
@@ -291,14 +291,14 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                 if (applog != null)
                 {
                     applog.Level = LogLevel.Error;
-                    m_LogDelegate.Invoke(applog);
+                    m_LogDelegate?.Invoke(applog);
                 }
                 else
                 {
                     ApplicationLog newlog = new ApplicationLog();
                     newlog.Level = LogLevel.Error;
                     newlog.Event = message.ToString();
-                    m_LogDelegate(newlog);
+                    m_LogDelegate?.Invoke(newlog);
                 }
             }
         }
@@ -314,12 +314,12 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
             //Log to method.
             if (m_LogDelegate != null)
             {
-                string messag = string.Format(format, args);
+                string messag = args.Length > 0 ? string.Format(format, args) : format;
 
                 ApplicationLog newlog = new ApplicationLog();
                 newlog.Level = LogLevel.Error;
                 newlog.Event = messag;
-                m_LogDelegate.Invoke(newlog);
+                m_LogDelegate?.Invoke(newlog);
             }
         }
 
@@ -339,7 +339,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                 ApplicationLog newlog = new ApplicationLog();
                 newlog.Level = LogLevel.Error;
                 newlog.Event = messag;
-                m_LogDelegate.Invoke(newlog);
+                m_LogDelegate?.Invoke(newlog);
             }
         }
 
@@ -365,14 +365,14 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                 if (applog != null)
                 {
                     applog.Level = LogLevel.Warn;
-                    m_LogDelegate.Invoke(applog);
+                    m_LogDelegate?.Invoke(applog);
                 }
                 else
                 {
                     ApplicationLog newlog = new ApplicationLog();
                     newlog.Level = LogLevel.Warn;
                     newlog.Event = message.ToString();
-                    m_LogDelegate(newlog);
+                    m_LogDelegate?.Invoke(newlog);
                 }
             }
         }
@@ -387,12 +387,12 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
             //Log to method.
             if (m_LogDelegate != null)
             {
-                string messag = string.Format(format, args);
+                string messag = args.Length > 0 ? string.Format(format, args) : format;
 
                 ApplicationLog newlog = new ApplicationLog();
                 newlog.Level = LogLevel.Warn;
                 newlog.Event = messag;
-                m_LogDelegate.Invoke(newlog);
+                m_LogDelegate?.Invoke(newlog);
             }
         }
 
@@ -411,7 +411,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                 ApplicationLog newlog = new ApplicationLog();
                 newlog.Level = LogLevel.Warn;
                 newlog.Event = messag;
-                m_LogDelegate.Invoke(newlog);
+                m_LogDelegate?.Invoke(newlog);
             }
         }
 
@@ -436,14 +436,14 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                 if (applog != null)
                 {
                     applog.Level = LogLevel.Info;
-                    m_LogDelegate.Invoke(applog);
+                    m_LogDelegate?.Invoke(applog);
                 }
                 else
                 {
                     ApplicationLog newlog = new ApplicationLog();
                     newlog.Level = LogLevel.Info;
                     newlog.Event = message.ToString();
-                    m_LogDelegate(newlog);
+                    m_LogDelegate?.Invoke(newlog);
                 }
             }
         }
@@ -459,12 +459,12 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
             //Log to method.
             if (m_LogDelegate != null)
             {
-                string messag = string.Format(format, args);
+                string messag = args.Length > 0 ? string.Format(format, args) : format;
 
                 ApplicationLog newlog = new ApplicationLog();
                 newlog.Level = LogLevel.Info;
                 newlog.Event = messag;
-                m_LogDelegate.Invoke(newlog);
+                m_LogDelegate?.Invoke(newlog);
             }
         }
 
@@ -484,7 +484,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                 ApplicationLog newlog = new ApplicationLog();
                 newlog.Level = LogLevel.Info;
                 newlog.Event = messag;
-                m_LogDelegate.Invoke(newlog);
+                m_LogDelegate?.Invoke(newlog);
             }
         }
 

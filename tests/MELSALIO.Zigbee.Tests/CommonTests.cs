@@ -54,6 +54,7 @@ namespace MELSALIO.Zigbee.Tests
         {
             Assert.Equal("Home Automation", ZigbeeApplicationProfileConversion.ApplicationProfileAsStringById(0x0104));
             Assert.Equal("Unknown", ZigbeeApplicationProfileConversion.ApplicationProfileAsStringById(0x0000));
+            Assert.Equal("Advanced Metering Initiative", ZigbeeApplicationProfileConversion.ApplicationProfileAsStringById((ushort)Profile.SmartEnergy));
             Assert.Equal("End Device", ZigbeeDeviceLogicTypeConversion.LogicalTypeAsStringById(2));
             Assert.Equal("Unknown", ZigbeeDeviceLogicTypeConversion.LogicalTypeAsStringById(7));
             Assert.Equal(ZbmZdoEtLogicalType.CeLogicalTypeCoordinator, ZigbeeDeviceLogicTypeConversion.LogicalTypeById(0));

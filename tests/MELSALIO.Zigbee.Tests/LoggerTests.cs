@@ -26,6 +26,7 @@ namespace MELSALIO.Zigbee.Tests
                 Log.Warn("warn {0}", 1);
                 Log.Error("error");
                 Log.Fatal("fatal {0}-{1}", "a", 2);
+                Log.Info("braces {kept}");
                 Log.Debug("debug");
             }
             finally
@@ -34,7 +35,7 @@ namespace MELSALIO.Zigbee.Tests
             }
             Log.Info("after removal");
 
-            Assert.Equal(4, heard.Count);
+            Assert.Equal(5, heard.Count);
             Assert.Same(entry, heard[0]);
             Assert.Equal(LogLevel.Info, heard[0].Level);
             Assert.Equal(new[] { LogLevel.Warn, LogLevel.Error, LogLevel.Fatal },
@@ -42,6 +43,7 @@ namespace MELSALIO.Zigbee.Tests
             Assert.Equal("warn 1", heard[1].Event);
             Assert.Equal("error", heard[2].Event);
             Assert.Equal("fatal a-2", heard[3].Event);
+            Assert.Equal("braces {kept}", heard[4].Event);
         }
 
         [Fact]

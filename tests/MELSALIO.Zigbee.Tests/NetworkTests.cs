@@ -71,6 +71,13 @@ namespace MELSALIO.Zigbee.Tests
             Assert.Equal(0, network.Nodes.Count);
             Assert.Null(network.Nodes.Coordinator);
             Assert.Empty(project.NodePowerDescriptor.Select());
+
+            // Deleting the network takes its nodes with it.
+            AddUnit(network, 0x00124B0001A2B3C4, 0x1A2B, null);
+            network.NetworkRow.Delete();
+            Assert.Empty(project.Nodes.Select());
+            Assert.Empty(project.Node.Select());
+            Assert.Empty(project.EndPoint.Select());
         }
 
         [Fact]
@@ -173,6 +180,15 @@ namespace MELSALIO.Zigbee.Tests
 
             network.Connection = null;
             relay.TurnOn();
+            Assert.Equal(5, coordinator.Sent.Count);
+
+            // An endpoint whose node is gone sends nothing.
+            network.Connection = coordinator;
+            network.Nodes.Delete(relay.ParentNode);
+            relay.Identify(5);
+            relay.Toggle();
+            relay.TurnOn();
+            relay.TurnOff();
             Assert.Equal(5, coordinator.Sent.Count);
         }
 
@@ -368,6 +384,9 @@ namespace MELSALIO.Zigbee.Tests
             Assert.Equal("Mine", copy.TagName);
             copy.CopyFromOtherGroup(group, false);
             Assert.Equal("Hall", copy.TagName);
+            copy.TagName = null;
+            copy.CopyFromOtherGroup(group, true);
+            Assert.Equal("Hall", copy.TagName);
 
             ZScene scene = network.Scenes.Add();
             scene.Id = 2;
@@ -380,6 +399,9 @@ namespace MELSALIO.Zigbee.Tests
             Assert.Equal(0x0100, sceneCopy.SceneGroupId);
             Assert.Equal("Mine", sceneCopy.TagName);
             sceneCopy.CopyFromOtherScene(scene, false);
+            Assert.Equal("Evening", sceneCopy.TagName);
+            sceneCopy.TagName = null;
+            sceneCopy.CopyFromOtherScene(scene, true);
             Assert.Equal("Evening", sceneCopy.TagName);
         }
     }

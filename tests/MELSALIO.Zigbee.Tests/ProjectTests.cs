@@ -51,6 +51,7 @@ namespace MELSALIO.Zigbee.Tests
                 ZNetwork network = project.ZigbeeNetworks.Add();
                 network.EPanId = 0xDDDDDDDDDDDDDDDD;
                 ZEndPoint endPoint = NetworkTests.AddUnit(network, 0x00124B0001A2B3C4, 0x1A2B, "U201DST600ZB");
+                endPoint.TagName = "Lamp";
                 endPoint.SimpleDescriptor.ApplicationInputClusterList = new ushort[] { 0x0000, 0x0006, 0x0008 };
                 endPoint.Clusters.LevelControlCluster.AttributeOnOffTransitionTime = 300;
                 network.Nodes[0].NodePowerDescriptor.CurrentPowerSource = ZbmZdoEtCurrentPowerSource.CeCurrentPowerSourceDisposableBattery;
@@ -76,6 +77,7 @@ namespace MELSALIO.Zigbee.Tests
                 Assert.Equal((byte)0x0B, loadedEndPoint.SimpleDescriptor.Address);
                 Assert.Equal(new ushort[] { 0x0000, 0x0006, 0x0008 }, loadedEndPoint.SimpleDescriptor.ApplicationInputClusterList);
                 Assert.Equal("U201DST600ZB", loadedEndPoint.Clusters.BasicCluster.AttributeModelIdentifier);
+                Assert.Same(loadedEndPoint.Clusters.BasicCluster, loadedEndPoint.Clusters.BasicCluster.ClusterAttributes[0].ParentCluster);
                 Assert.Equal((ushort)300, loadedEndPoint.Clusters.LevelControlCluster.AttributeOnOffTransitionTime);
                 Assert.Equal((ushort)0x0010, loadedEndPoint.HAGroups[0].Id);
                 Assert.Equal(77, loadedEndPoint.GetSceneLevel(0x0010, 3));
@@ -85,6 +87,21 @@ namespace MELSALIO.Zigbee.Tests
                 ZNode added = loadedNetwork.Nodes.Add();
                 Assert.NotEqual(node.NodeId, added.NodeId);
                 Assert.Equal(2, loadedNetwork.Nodes.Count);
+
+                // Rows of a loaded project are deleted by index before any was read.
+                ZNetwork again = new ZigbeeProjectDataSet { Path = file }.ZigbeeNetworks[0];
+                again.Groups.Delete(0);
+                again.Scenes.Delete(0);
+                again.Nodes.Delete(0);
+                Assert.Equal(new[] { 0, 0, 0 }, new[] { again.Groups.Count, again.Scenes.Count, again.Nodes.Count });
+
+                // Endpoint tags of a loaded node are kept on a copy before any endpoint was read.
+                again = new ZigbeeProjectDataSet { Path = file }.ZigbeeNetworks[0];
+                ZNode target = again.Nodes[0];
+                ZEndPoint source = NetworkTests.AddUnit(again, 2, 2, null);
+                source.TagName = "Copied";
+                target.CopyFromOtherNode(source.ParentNode, true);
+                Assert.Equal("Lamp", target.EndPoints[0].TagName);
             }
             finally
             {
