@@ -12,7 +12,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         /// <summary>
         /// Parent NETWORK.
         /// </summary>
-        private ZNetwork gy;
+        private ZNetwork network;
 
         /// <summary>
         /// Thread safe items.
@@ -49,14 +49,14 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             get
             {
-                return this.gy;
+                return this.network;
             }
 
             set
             {
-                if (value != this.gy)
+                if (value != this.network)
                 {
-                    this.gy = value;
+                    this.network = value;
                 }
             }
         }

@@ -27,9 +27,9 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 {
                     // Counts only this endpoint's group rows. Scene rows with the same ClustersId
                     // are left out.
-                    var dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
+                    var rows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
 
-                    return dup.Count();
+                    return rows.Count();
                 }
             }
         }
@@ -52,11 +52,11 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             {
                 lock (threadLock)
                 {
-                    ZigbeeProjectDataSet.ClusterRow[] ret = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
+                    ZigbeeProjectDataSet.ClusterRow[] rows = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
 
                     // Positions follow the order Select returns. An index at or past the end gives
                     // null instead of throwing.
-                    return i < ret.Count() ? EndPoint.ParentNode.ParentNetwork.Groups.FindById((ushort)ret[i].PrimId) : null;
+                    return i < rows.Count() ? EndPoint.ParentNode.ParentNetwork.Groups.FindById((ushort)rows[i].PrimId) : null;
                 }
             }
         }
@@ -94,16 +94,16 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
+                DataRow[] rows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
 
-                if (dup.Any())
+                if (rows.Any())
                 {
-                    for (int i = dup.Count() - 1; i >= 0; i--)
+                    for (int i = rows.Count() - 1; i >= 0; i--)
                     {
-                        dup[i].Delete();
+                        rows[i].Delete();
                         // AcceptChanges removes the deleted row at once. It also commits every
                         // other pending change in the Cluster table.
-                        dup[i].Table.AcceptChanges();
+                        rows[i].Table.AcceptChanges();
                     }
                 }
             }
@@ -116,12 +116,12 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
+                DataRow[] rows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Groups);
 
-                if (dup.Count() > i)
+                if (rows.Count() > i)
                 {
-                    dup[i].Delete();
-                    dup[i].Table.AcceptChanges();
+                    rows[i].Delete();
+                    rows[i].Table.AcceptChanges();
                 }
             }
         }
@@ -196,9 +196,9 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             {
                 lock (threadLock)
                 {
-                    var dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
+                    var rows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
-                    return dup.Count();
+                    return rows.Count();
                 }
             }
         }
@@ -221,9 +221,9 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             {
                 lock (threadLock)
                 {
-                    ZigbeeProjectDataSet.ClusterRow[] ret = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
+                    ZigbeeProjectDataSet.ClusterRow[] rows = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
-                    return i < ret.Count() ? EndPoint.ParentNode.ParentNetwork.Scenes.FindById((ushort)ret[i].PrimId, (byte)ret[i].SecId) : null;
+                    return i < rows.Count() ? EndPoint.ParentNode.ParentNetwork.Scenes.FindById((ushort)rows[i].PrimId, (byte)rows[i].SecId) : null;
                 }
             }
         }
@@ -263,16 +263,16 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
+                DataRow[] rows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
-                if (dup.Any())
+                if (rows.Any())
                 {
-                    for (int i = dup.Count() - 1; i >= 0; i--)
+                    for (int i = rows.Count() - 1; i >= 0; i--)
                     {
-                        dup[i].Delete();
+                        rows[i].Delete();
                         // AcceptChanges removes the deleted row at once. It also commits every
                         // other pending change in the Cluster table.
-                        dup[i].Table.AcceptChanges();
+                        rows[i].Table.AcceptChanges();
                     }
                 }
             }
@@ -282,12 +282,12 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                DataRow[] dup = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
+                DataRow[] rows = Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
-                if (dup.Count() > i)
+                if (rows.Count() > i)
                 {
-                    dup[i].Delete();
-                    dup[i].Table.AcceptChanges();
+                    rows[i].Delete();
+                    rows[i].Table.AcceptChanges();
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                return (from g in this.Cast<ZScene>() where g != null && g.Id == sceneId && g.SceneGroupId == groupId select g).FirstOrDefault();
+                return (from s in this.Cast<ZScene>() where s != null && s.Id == sceneId && s.SceneGroupId == groupId select s).FirstOrDefault();
             }
         }
 
@@ -323,7 +323,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                return (from g in this.Cast<ZScene>() where g != null && g.SceneGroupId == groupId select g).FirstOrDefault();
+                return (from s in this.Cast<ZScene>() where s != null && s.SceneGroupId == groupId select s).FirstOrDefault();
             }
         }
 
@@ -331,7 +331,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             lock (threadLock)
             {
-                return (from g in this.Cast<ZScene>() where g != null && g.TagName == tagName select g).FirstOrDefault();
+                return (from s in this.Cast<ZScene>() where s != null && s.TagName == tagName select s).FirstOrDefault();
             }
         }
 
@@ -347,9 +347,9 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 lst.Add(this[i]);
             }
 
-            foreach (ZScene gr in lst)
+            foreach (ZScene scene in lst)
             {
-                yield return gr;
+                yield return scene;
             }
         }
 

@@ -152,13 +152,13 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
         {
             get
             {
-                ZigbeeProjectDataSet.NodesRow nodeRow;
+                ZigbeeProjectDataSet.NodesRow nodesRow;
                 // The link runs node row, then NodesRow, then NetworkId, then network. A missing
                 // NodesRow gives null.
-                nodeRow = Project.Nodes.FindByNodesId((int)this.NodesId);
-                if (nodeRow != null)
+                nodesRow = Project.Nodes.FindByNodesId((int)this.NodesId);
+                if (nodesRow != null)
                 {
-                    return Project.ZigbeeNetworks.FindByNetworkId((int)nodeRow.NetworkId);
+                    return Project.ZigbeeNetworks.FindByNetworkId((int)nodesRow.NetworkId);
                 }
                 return null;
             }
@@ -319,9 +319,9 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
         {
             if (!GetEndpointsRows().Any())
             {
-                ZigbeeProjectDataSet.EndPointsRow endPointRow = this.Project.EndPoints.NewEndPointsRow();
-                endPointRow.NodeId = this.NodeId;
-                this.Project.EndPoints.Rows.Add(endPointRow);
+                ZigbeeProjectDataSet.EndPointsRow endPointsRow = this.Project.EndPoints.NewEndPointsRow();
+                endPointsRow.NodeId = this.NodeId;
+                this.Project.EndPoints.Rows.Add(endPointsRow);
             }
         }
 

@@ -11,7 +11,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     public class ZNodeDescriptor : ZElementWrapper
     {
         private readonly ZigbeeProjectDataSet.NodeDescriptorRow nodeDescriptorRow;
-        private ZNodeDescriptorAttributesCollection znodeDescriptorAttributeMatrix;
+        private ZNodeDescriptorAttributesCollection nodeDescriptorAttributes;
 
         internal ZNodeDescriptor(DataRow row, ZigbeeProjectDataSet project)
         {
@@ -29,8 +29,8 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
         public ZNodeDescriptorAttributesCollection NodeDescriptorAttributes
         {
-            get { return znodeDescriptorAttributeMatrix; }
-            set { znodeDescriptorAttributeMatrix = value; }
+            get { return nodeDescriptorAttributes; }
+            set { nodeDescriptorAttributes = value; }
         }
 
         public int NodeDescriptorAttributesId

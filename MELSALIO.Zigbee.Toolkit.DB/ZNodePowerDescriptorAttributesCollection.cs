@@ -13,7 +13,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         /// <summary>
         /// Parent NODE PWR DESC.
         /// </summary>
-        private ZNodePowerDescriptor gw;
+        private ZNodePowerDescriptor parentNodePowerDescriptor;
 
         /// <summary>
         /// Thread safe items.
@@ -72,12 +72,12 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             get
             {
-                return this.gw;
+                return this.parentNodePowerDescriptor;
             }
 
             set
             {
-                this.gw = value;
+                this.parentNodePowerDescriptor = value;
             }
         }
 
@@ -166,8 +166,8 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 {
                     // Because Add upserts by name, source attributes that share a name end up as
                     // one row holding the last value.
-                    var newnodePowerDescriptorAttribute = this.Add(nodePowerDescriptorAttribute.Name, nodePowerDescriptorAttribute.Value);
-                    newnodePowerDescriptorAttribute.CopyFromOtherNodePowerDescriptorAttribute(nodePowerDescriptorAttribute, true);
+                    var newNodePowerDescriptorAttribute = this.Add(nodePowerDescriptorAttribute.Name, nodePowerDescriptorAttribute.Value);
+                    newNodePowerDescriptorAttribute.CopyFromOtherNodePowerDescriptorAttribute(nodePowerDescriptorAttribute, true);
                 }
             }
         }

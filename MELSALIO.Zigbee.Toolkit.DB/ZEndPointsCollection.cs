@@ -79,9 +79,9 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 EnsureEndpointsRowExists();
 
                 //Add new EndPoint to project
-                var EndPointRow = Project.EndPoint.NewEndPointRow();
-                EndPointRow.EndPointsId = this.Node.EndPointsId;
-                Project.EndPoint.Rows.Add(EndPointRow);
+                var endPointRow = Project.EndPoint.NewEndPointRow();
+                endPointRow.EndPointsId = this.Node.EndPointsId;
+                Project.EndPoint.Rows.Add(endPointRow);
 
                 //Create new interface to that row 
                 var endPoint = new ZEndPoint(Project.EndPoint.Rows[Project.EndPoint.Count - 1], Project);
