@@ -34,7 +34,7 @@ namespace MELSALIO.Zigbee.Common
             {
                 if ((crc & 0x8000) != 0)
                 {
-                    crc = (ushort)((ushort)(crc << 1) ^ IP_UTILITY_CCITT_GENERATOR);
+                    crc = (ushort)((crc << 1) ^ IP_UTILITY_CCITT_GENERATOR);
                 }
                 else
                 {

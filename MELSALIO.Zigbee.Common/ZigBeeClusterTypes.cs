@@ -75,7 +75,7 @@ namespace MELSALIO.Zigbee.Common
                 // For the string types this is the width of the length prefix, not of the text;
                 // e.g. a 5-character CharStr takes 1 + 5 = 6 bytes.
                 case ZclEtDataType.CeDataTypeOctetStr:
-                case ZclEtDataType.CeDataTypeCharStr: return (byte)1;
+                case ZclEtDataType.CeDataTypeCharStr: return 1;
                 case ZclEtDataType.CeDataTypeData16:
                 case ZclEtDataType.CeDataTypeBitmap16:
                 case ZclEtDataType.CeDataTypeUint16:
@@ -87,11 +87,11 @@ namespace MELSALIO.Zigbee.Common
                 case ZclEtDataType.CeDataTypeLongOctetStr:
                 case ZclEtDataType.CeDataTypeLongCharStr:
                 case ZclEtDataType.CeDataTypeClusterId:
-                case ZclEtDataType.CeDataTypeAttrId: return (byte)2;
+                case ZclEtDataType.CeDataTypeAttrId: return 2;
                 case ZclEtDataType.CeDataTypeData24:
                 case ZclEtDataType.CeDataTypeBitmap24:
                 case ZclEtDataType.CeDataTypeUint24:
-                case ZclEtDataType.CeDataTypeInt24: return (byte)3;
+                case ZclEtDataType.CeDataTypeInt24: return 3;
                 case ZclEtDataType.CeDataTypeData32:
                 case ZclEtDataType.CeDataTypeBitmap32:
                 case ZclEtDataType.CeDataTypeUint32:
@@ -100,16 +100,16 @@ namespace MELSALIO.Zigbee.Common
                 case ZclEtDataType.CeDataTypeTod:
                 case ZclEtDataType.CeDataTypeDate:
                 case ZclEtDataType.CeDataTypeUtc:
-                case ZclEtDataType.CeDataTypeBacOid: return (byte)4;
+                case ZclEtDataType.CeDataTypeBacOid: return 4;
                 // Only 40- and 48-bit unsigned sizes are listed; other widths of these families
                 // fall through to 0.
-                case ZclEtDataType.CeDataTypeUint40: return (byte)5;
-                case ZclEtDataType.CeDataTypeUint48: return (byte)6;
+                case ZclEtDataType.CeDataTypeUint40: return 5;
+                case ZclEtDataType.CeDataTypeUint48: return 6;
                 // IEEE addresses are 64-bit, the same width as the ulong MAC fields in ZIDevInfo.
                 case ZclEtDataType.CeDataTypeDoublePrec:
-                case ZclEtDataType.CeDataTypeIeeeAddr: return (byte)8;
+                case ZclEtDataType.CeDataTypeIeeeAddr: return 8;
                 // Any unlisted type lands here and gives 0 instead of throwing.
-                default: return (byte)0;
+                default: return 0;
             }
         }
     }

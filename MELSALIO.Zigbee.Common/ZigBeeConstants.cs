@@ -15,23 +15,17 @@ namespace MELSALIO.Zigbee.Common
         /// </summary>
         public static string ZoolkitCacheDataFolder()
         {
-            String folder;
-            folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Zallanex Electric\\ZoolkitCache";
-            return folder;
+            return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Zallanex Electric\\ZoolkitCache";
         }
 
         public static string ZoolkitLocalAppDataFolder()
         {
-            String folder;
-            folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Zallanex Electric\\Zoolkit";
-            return folder;
+            return Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Zallanex Electric\\Zoolkit";
         }
 
         public static string ZoolkitProjectDataFolder()
         {
-            String folder;
-            folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Zallanex Electric\\Zoolkit";
-            return folder;
+            return Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Zallanex Electric\\Zoolkit";
         }
 
         /// <summary>

@@ -181,7 +181,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             // With no parent node or no connection, the command is dropped without notice.
             if (ParentNode?.ParentNetwork.Connection != null)
             {
-                IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
+                IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
                 connection.ZclIdentifyEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, sec, 1);
             }
         }
@@ -190,7 +190,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             if (ParentNode?.ParentNetwork.Connection != null)
             {
-                IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
+                IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
                 connection.ZclGroupsRemoveAll(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
             }
         }
@@ -199,7 +199,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             if (ParentNode?.ParentNetwork.Connection != null)
             {
-                IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
+                IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
                 connection.ZclToggleEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
             }
         }
@@ -208,7 +208,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             if (ParentNode?.ParentNetwork.Connection != null && ParentNode.UnitType.DevType == ZUnitType.DeviceType.CurtainSwitch)
             {
-                IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract) ParentNode.ParentNetwork.Connection;
+                IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
                 ZbmAfStAddr nodeAddress = new ZbmAfStAddr();
 
                 // The IEEE address is left all zero; unicast uses the short address.
@@ -246,7 +246,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             if (ParentNode?.ParentNetwork.Connection != null && (ParentNode.UnitType.DevType == ZUnitType.DeviceType.Dimmer || ParentNode.UnitType.DevType == ZUnitType.DeviceType.WiserZI))
             {
-                IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
+                IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
                 ZbmAfStAddr nodeAddress = new ZbmAfStAddr();
 
                 nodeAddress.IeeeAddr = new byte[8];
@@ -279,7 +279,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             if (ParentNode?.ParentNetwork.Connection != null)
             {
-                IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
+                IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
                 connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
             }
         }
@@ -288,7 +288,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             if (ParentNode?.ParentNetwork.Connection != null)
             {
-                IZigbeeConnectionInteract connection = (IZigbeeConnectionInteract)ParentNode.ParentNetwork.Connection;
+                IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
                 connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
             }
         }
@@ -325,7 +325,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                             myGroup.Id = g.Id;
                             myGroup.TagName = g.TagName;
                             ZoolkitLogger.Log.Debug("Give default tagname " + myGroup.TagName + " to group " + myGroup.Id.ToString("X4"));
-                            myGroup.OnLine = (OnLineType)g.OnLine;
+                            myGroup.OnLine = g.OnLine;
                             myGroup.StatusNodeIeeeAddr = ParentNode.IeeeAddress;
                             myGroup.StatusEndPointAddress = SimpleDescriptor.Address;
 

@@ -169,7 +169,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       get
       {
         // A null column is reported as address 0.
-        return this.GroupRow["StatusNodeIEEEAddr"] != DBNull.Value ? (ulong)this.GroupRow.StatusNodeIEEEAddr : (ulong)0;
+        return this.GroupRow["StatusNodeIEEEAddr"] != DBNull.Value ? this.GroupRow.StatusNodeIEEEAddr : 0;
       }
       set
       {
@@ -298,7 +298,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       // With no connection, nothing is sent and no error is raised.
       if (Network.Connection != null)
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         zigbeeConnection.ZclIdentifyGroup(this.Id, 5, 1);  
       }
@@ -308,7 +308,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     {
       if (Network.Connection != null)
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         // The level command is group-addressed: ShortAddr carries the group Id, the IEEE address
         // is zeroed and the endpoint is 0.
@@ -349,7 +349,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     {
       if (Network.Connection != null)
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         zigbeeConnection.ZclTurnOffGroup(this.Id, 1);
       }
@@ -362,7 +362,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     {
       if (Network.Connection != null)
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         zigbeeConnection.ZclTurnOnGroup(this.Id, 1);
       }

@@ -56,7 +56,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
                     // Positions follow the order Select returns. An index at or past the end gives
                     // null instead of throwing.
-                    return i < rows.Count() ? EndPoint.ParentNode.ParentNetwork.Groups.FindById((ushort)rows[i].PrimId) : null;
+                    return i < rows.Count() ? EndPoint.ParentNode.ParentNetwork.Groups.FindById(rows[i].PrimId) : null;
                 }
             }
         }
@@ -223,7 +223,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 {
                     ZigbeeProjectDataSet.ClusterRow[] rows = (ZigbeeProjectDataSet.ClusterRow[])Project.Cluster.Select("ClustersId = " + EndPoint.ClustersId + " AND ClusterTypeID = " + ZigBeeClusterTypes.Scenes);
 
-                    return i < rows.Count() ? EndPoint.ParentNode.ParentNetwork.Scenes.FindById((ushort)rows[i].PrimId, (byte)rows[i].SecId) : null;
+                    return i < rows.Count() ? EndPoint.ParentNode.ParentNetwork.Scenes.FindById(rows[i].PrimId, (byte)rows[i].SecId) : null;
                 }
             }
         }

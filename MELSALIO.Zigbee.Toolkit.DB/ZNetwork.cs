@@ -36,7 +36,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
 
         public UInt64 EPanId
         {
-            get { return (UInt64)(this.NetworkRow["EPanId"] != DBNull.Value ? this.NetworkRow.EPanId : 0); }
+            get { return this.NetworkRow["EPanId"] != DBNull.Value ? this.NetworkRow.EPanId : 0; }
             set { this.NetworkRow.EPanId = value; }
         }
 

@@ -55,11 +55,11 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
             {
                 // An empty column reads as 0, which makes a missing address look the same as
                 // address 0.
-                return (UInt64)(this.NodeRow["IEEEAddress"] != DBNull.Value ? this.NodeRow.IEEEAddress : 0);
+                return this.NodeRow["IEEEAddress"] != DBNull.Value ? this.NodeRow.IEEEAddress : 0;
             }
             set
             {
-                this.NodeRow.IEEEAddress = (UInt64)value;
+                this.NodeRow.IEEEAddress = value;
             }
         }
 
@@ -152,13 +152,12 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
         {
             get
             {
-                ZigbeeProjectDataSet.NodesRow nodesRow;
                 // The link runs node row, then NodesRow, then NetworkId, then network. A missing
                 // NodesRow gives null.
-                nodesRow = Project.Nodes.FindByNodesId((int)this.NodesId);
+                ZigbeeProjectDataSet.NodesRow nodesRow = Project.Nodes.FindByNodesId(this.NodesId);
                 if (nodesRow != null)
                 {
-                    return Project.ZigbeeNetworks.FindByNetworkId((int)nodesRow.NetworkId);
+                    return Project.ZigbeeNetworks.FindByNetworkId(nodesRow.NetworkId);
                 }
                 return null;
             }

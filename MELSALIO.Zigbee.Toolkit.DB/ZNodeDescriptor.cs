@@ -125,12 +125,12 @@ namespace MELSALIO.Zigbee.Toolkit.DB
         {
             // The id is an int, so the filter needs no quoting. The lookup depends on
             // NodeDescriptorAttributesId, which needs an attributes row to exist.
-            return (DataRow[])Project.NodeDescriptorAttribute.Select("NodeDescriptorAttributesId = " + NodeDescriptorAttributesId);
+            return Project.NodeDescriptorAttribute.Select("NodeDescriptorAttributesId = " + NodeDescriptorAttributesId);
         }
 
         private DataRow[] GetNodeDescriptorAttributesRows()
         {
-            return (DataRow[])Project.NodeDescriptorAttributes.Select("NodeDescriptorId = " + NodeDescriptorId);
+            return Project.NodeDescriptorAttributes.Select("NodeDescriptorId = " + NodeDescriptorId);
         }
 
         private void InitNodeDescriptorAttributes()

@@ -102,7 +102,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             }
             catch (Exception exp)
             {
-                ZoolkitLogger.Log.Error("In setData: " + exp, new object[0] { });
+                ZoolkitLogger.Log.Error("In setData: " + exp);
             }
             finally
             {

@@ -155,7 +155,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB {
             {
                 // An address of 0 never matches, because 0 is also what IeeeAddress returns when
                 // the column is empty.
-                return this.FirstOrDefault(n => n != null && addr != (ulong)0 && n.IeeeAddress == addr);
+                return this.FirstOrDefault(n => n != null && addr != 0 && n.IeeeAddress == addr);
             }
         }
 

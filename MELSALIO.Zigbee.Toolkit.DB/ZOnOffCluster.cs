@@ -53,11 +53,11 @@ public class ZOnOffCluster : ZCluster, INotifyPropertyChanged
 					ca.ValueType = ZclEtDataType.CeDataTypeBoolean;
 				}
 
-				var temp = !value ? new byte[] { 0 } : new byte[] { 1 };
+				var newValue = !value ? new byte[] { 0 } : new byte[] { 1 };
 				// Setting the current value neither writes, logs nor raises PropertyChanged.
-				if (ca.ValueData[0] != temp[0])
+				if (ca.ValueData[0] != newValue[0])
 				{
-					ca.ValueData = !value ? new byte[] { 0 } : new byte[] { 1 };
+					ca.ValueData = newValue;
 					Log.Debug("EP:" + ParentEndPoint.SimpleDescriptor.Address + "AttributeOnOff changed to:" + ca.ValueData[0]);
 					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("AttributeOnOff"));
 				}

@@ -222,7 +222,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       // With no connection, nothing is sent and no error is raised.
       if (this.Network.Connection != null) 
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         zigbeeConnection.ZclIdentifyScene(this.SceneGroupId, this.Id, 5, 1);  
       }
@@ -235,7 +235,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     {
       if (this.Network.Connection != null) 
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         zigbeeConnection.ZclSceneRecall(this.SceneGroupId, this.Id, 1);  
       }
@@ -248,7 +248,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     {
       if (this.Network.Connection != null) 
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         // The flag flips before sending and only when a connection exists, alternating between
         // Recall and TurnOff.
@@ -274,7 +274,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     {
       if (this.Network.Connection != null) 
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         // The off command is addressed to the whole group in SceneGroupId, so it reaches every
         // member of that group, not only the endpoints holding this scene.
@@ -289,7 +289,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
     {
       if (this.Network.Connection != null) 
       {
-        IZigbeeConnectionInteract zigbeeConnection = (IZigbeeConnectionInteract)Network.Connection;
+        IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
         zigbeeConnection.ZclTurnOnGroup(this.SceneGroupId, 1);  
       }

@@ -80,7 +80,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                     break;
             }
 
-            MELSALIO.Zigbee.ZoolkitLogger.Log.Info(newLog);                       
+            Info(newLog);                       
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
 
             newLog.Event = "Scene [" + sceneId + "] was set using Group [" + groupID + "].";
 
-            MELSALIO.Zigbee.ZoolkitLogger.Log.Info(newLog);
+            Info(newLog);
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
                     break;
             }
 
-            MELSALIO.Zigbee.ZoolkitLogger.Log.Info(newLog);
+            Info(newLog);
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
             newLog.Event = "EMode notification of type [" + type.ToString() + "] from Unit ["
                 + incomingData.SrcAddr + "], Endpoint [" + incomingData.SrcEndpoint + "].";
 
-            MELSALIO.Zigbee.ZoolkitLogger.Log.Info(newLog);
+            Info(newLog);
         }
 
         #region Logger event handler
