@@ -5,6 +5,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
+using MELSALIO.Zigbee.Common;
+
 using static MELSALIO.Zigbee.Toolkit.DB.ZigbeeProjectDataSet;
 
 /// <summary>
@@ -135,13 +137,13 @@ public class ZClustersCollection : ZElementWrapper, IEnumerable<ZCluster>
 
 				switch (clusterRow.ClusterTypeId)
 				{
-					case 0:
+					case ZigBeeClusterTypes.Basic:
 						result = new ZBasicCluster(clusterRow, Project);
 						break;
-					case 6:
+					case ZigBeeClusterTypes.OnOff:
 						result = new ZOnOffCluster(clusterRow, Project);
 						break;
-					case 8:
+					case ZigBeeClusterTypes.LevelControl:
 						result = new ZLevelControlCluster(clusterRow, Project);
 						break;
 					default:
@@ -173,15 +175,15 @@ public class ZClustersCollection : ZElementWrapper, IEnumerable<ZCluster>
 
 			ZCluster item;
 
-			if (clusterTypeId == 0)
+			if (clusterTypeId == ZigBeeClusterTypes.Basic)
 			{
 				item = new ZBasicCluster(clusterRow, Project);
 			}
-			else if (clusterTypeId == 6)
+			else if (clusterTypeId == ZigBeeClusterTypes.OnOff)
 			{
 				item = new ZOnOffCluster(clusterRow, Project);
 			}
-			else if (clusterTypeId == 8)
+			else if (clusterTypeId == ZigBeeClusterTypes.LevelControl)
 			{
 				item = new ZLevelControlCluster(clusterRow, Project);
 			}
@@ -204,7 +206,7 @@ public class ZClustersCollection : ZElementWrapper, IEnumerable<ZCluster>
 		// The lock is taken again inside Add, which Monitor allows on the same thread.
 		lock (threadLock)
 		{
-			Add(0);
+			Add(ZigBeeClusterTypes.Basic);
 		}
 	}
 
@@ -212,7 +214,7 @@ public class ZClustersCollection : ZElementWrapper, IEnumerable<ZCluster>
 	{
 		lock (threadLock)
 		{
-			Add(8);
+			Add(ZigBeeClusterTypes.LevelControl);
 		}
 	}
 
@@ -220,7 +222,7 @@ public class ZClustersCollection : ZElementWrapper, IEnumerable<ZCluster>
 	{
 		lock (threadLock)
 		{
-			Add(6);
+			Add(ZigBeeClusterTypes.OnOff);
 		}
 	}
 

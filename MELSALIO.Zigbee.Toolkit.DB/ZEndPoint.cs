@@ -182,7 +182,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
-                connection.ZclIdentifyEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, sec, 1);
+                connection.ZclIdentifyEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, sec, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
             }
         }
 
@@ -191,7 +191,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
-                connection.ZclGroupsRemoveAll(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
+                connection.ZclGroupsRemoveAll(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
             }
         }
 
@@ -200,7 +200,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
-                connection.ZclToggleEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
+                connection.ZclToggleEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
             }
         }
 
@@ -226,15 +226,15 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 // the commands are sent.
                 if (Clusters.OnOffCluster.AttributeOnOff)
                 {
-                    connection.ZclLevelMoveTo(nodeAddress, 0, 0xFFFF, ZbmBoolean.ZbmTrue,1);
-                    connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
+                    connection.ZclLevelMoveTo(nodeAddress, 0, 0xFFFF, ZbmBoolean.ZbmTrue, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
+                    connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 0;
                     Clusters.OnOffCluster.AttributeOnOff = false;
                 }
                 else
                 {
-                    connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
-                    connection.ZclLevelMoveTo(nodeAddress, 255, 0xFFFF, ZbmBoolean.ZbmTrue, 1);
+                    connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
+                    connection.ZclLevelMoveTo(nodeAddress, 255, 0xFFFF, ZbmBoolean.ZbmTrue, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
                     Clusters.OnOffCluster.AttributeOnOff = true;
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 0;
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 255;
@@ -260,15 +260,15 @@ namespace MELSALIO.Zigbee.Toolkit.DB
                 // to the level move.
                 if (Clusters.OnOffCluster.AttributeOnOff)
                 {
-                    connection.ZclLevelMoveTo(nodeAddress, 0, 1, ZbmBoolean.ZbmTrue,1);
-                    connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
+                    connection.ZclLevelMoveTo(nodeAddress, 0, 1, ZbmBoolean.ZbmTrue, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
+                    connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 0;
                     Clusters.OnOffCluster.AttributeOnOff = false;
                 }
                 else
                 {
-                    connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
-                    connection.ZclLevelMoveTo(nodeAddress, 255, 1, ZbmBoolean.ZbmTrue, 1);
+                    connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
+                    connection.ZclLevelMoveTo(nodeAddress, 255, 1, ZbmBoolean.ZbmTrue, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
                     Clusters.OnOffCluster.AttributeOnOff = true;
                     Clusters.LevelControlCluster.AttributeCurrentLevel = 255;
                 }
@@ -280,7 +280,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
-                connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
+                connection.ZclTurnOffEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
             }
         }
 
@@ -289,7 +289,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
             if (ParentNode?.ParentNetwork.Connection != null)
             {
                 IZigbeeConnectionInteract connection = ParentNode.ParentNetwork.Connection;
-                connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, 1);
+                connection.ZclTurnOnEndpoint(ParentNode.NetworkAddress, this.SimpleDescriptor.Address, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
             }
         }
         #endregion Public methods

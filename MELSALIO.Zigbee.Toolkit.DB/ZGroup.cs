@@ -300,7 +300,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       {
         IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
-        zigbeeConnection.ZclIdentifyGroup(this.Id, 5, 1);  
+        zigbeeConnection.ZclIdentifyGroup(this.Id, 5, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);  
       }
     }
 
@@ -329,13 +329,13 @@ namespace MELSALIO.Zigbee.Toolkit.DB
           // moving to the bottom level (0x00).
           TurnOn();
 
-          zigbeeConnection.ZclLevelMoveTo(dstAddr, 0xff, 1, ZbmBoolean.ZbmFalse, 1);
+          zigbeeConnection.ZclLevelMoveTo(dstAddr, 0xff, 1, ZbmBoolean.ZbmFalse, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
         }
         else
         {
           groupOff = true;
 
-          zigbeeConnection.ZclLevelMoveTo(dstAddr, 0x00, 1, ZbmBoolean.ZbmFalse, 1);
+          zigbeeConnection.ZclLevelMoveTo(dstAddr, 0x00, 1, ZbmBoolean.ZbmFalse, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
 
           TurnOff();
         }
@@ -351,7 +351,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       {
         IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
-        zigbeeConnection.ZclTurnOffGroup(this.Id, 1);
+        zigbeeConnection.ZclTurnOffGroup(this.Id, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
       }
     }
 
@@ -364,7 +364,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       {
         IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
-        zigbeeConnection.ZclTurnOnGroup(this.Id, 1);
+        zigbeeConnection.ZclTurnOnGroup(this.Id, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);
       }
     }
   }

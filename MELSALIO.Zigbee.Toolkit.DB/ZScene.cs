@@ -224,7 +224,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       {
         IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
-        zigbeeConnection.ZclIdentifyScene(this.SceneGroupId, this.Id, 5, 1);  
+        zigbeeConnection.ZclIdentifyScene(this.SceneGroupId, this.Id, 5, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);  
       }
     }
 
@@ -237,7 +237,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       {
         IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
-        zigbeeConnection.ZclSceneRecall(this.SceneGroupId, this.Id, 1);  
+        zigbeeConnection.ZclSceneRecall(this.SceneGroupId, this.Id, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);  
       }
     }
 
@@ -278,7 +278,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
 
         // The off command is addressed to the whole group in SceneGroupId, so it reaches every
         // member of that group, not only the endpoints holding this scene.
-        zigbeeConnection.ZclTurnOffGroup(this.SceneGroupId, 1);  
+        zigbeeConnection.ZclTurnOffGroup(this.SceneGroupId, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);  
       }
     }
 
@@ -291,7 +291,7 @@ namespace MELSALIO.Zigbee.Toolkit.DB
       {
         IZigbeeConnectionInteract zigbeeConnection = Network.Connection;
 
-        zigbeeConnection.ZclTurnOnGroup(this.SceneGroupId, 1);  
+        zigbeeConnection.ZclTurnOnGroup(this.SceneGroupId, ZigBeeConstants.DEFAULT_CLIENT_ENDPOINT);  
       }
     }
   }
