@@ -34,13 +34,13 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
             // root file appender is redirected before the first message is written.
             Hierarchy hierarchy = (Hierarchy)LogManager.GetRepository();
 
-            foreach (IAppender appen in hierarchy.Root.Appenders)
+            foreach (IAppender appender in hierarchy.Root.Appenders)
             {
                 // RollingFileAppender derives from FileAppender, so the cast below holds for both;
                 // appenders of other types keep their configured output.
-                if (appen is FileAppender || appen is RollingFileAppender)
+                if (appender is FileAppender || appender is RollingFileAppender)
                 {
-                    FileAppender fileAppender = (FileAppender)appen;
+                    FileAppender fileAppender = (FileAppender)appender;
                     FileInfo fileInfo = new FileInfo(fileAppender.File);
                     // Only the file name of the configured path is kept; its folder is replaced by
                     // the application's local data folder.

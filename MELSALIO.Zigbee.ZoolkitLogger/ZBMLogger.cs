@@ -33,13 +33,13 @@ namespace MELSALIO.Zigbee.ZoolkitLogger
             log4net.Repository.ILoggerRepository rep = log4net.LogManager.GetRepository();
             // GetAppenders covers every appender in the repository, not only those on the root
             // logger.
-            foreach (IAppender appenders in rep.GetAppenders())
+            foreach (IAppender appender in rep.GetAppenders())
             {
                 // The name match is ordinal and case-sensitive; the first matching file appender
                 // is changed and the search stops.
-                if (appenders.Name.CompareTo(AppenderName) == 0 && appenders is FileAppender)
+                if (appender.Name.CompareTo(AppenderName) == 0 && appender is FileAppender)
                 {
-                    FileAppender fileAppender = (FileAppender)appenders;
+                    FileAppender fileAppender = (FileAppender)appender;
 
                     // The path is used as given and is not moved into the local data folder as in
                     // Log.
